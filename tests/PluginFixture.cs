@@ -1,0 +1,29 @@
+using System.IO;
+using System.Linq;
+using BepInEx;
+using BepInEx.Configuration;
+using Xunit;
+
+namespace WildWeapons.Tests;
+
+/// <summary>
+/// Awake registers into static state, so every test shares the one plugin that this fixture
+/// loads, as the game would, on a fresh install.
+/// </summary>
+public class PluginFixture {
+  public PluginFixture() {
+    if (Directory.Exists(Paths.ConfigPath)) Directory.Delete(Paths.ConfigPath, true);
+    Plugin = new();
+    Plugin.Awake();
+    ConfigTextAfterAwake = File.ReadAllText(ConfigFilePath);
+  }
+
+  public WildWeaponsPlugin Plugin { get; }
+  public string ConfigTextAfterAwake { get; }
+  public string ConfigFilePath => Path.Combine(Paths.ConfigPath, "drarono.WildWeapons.cfg");
+  public ConfigEntryBase LockEntry => Plugin.Config.Single(entry => entry.Key == "Lock Configuration");
+}
+
+[CollectionDefinition("Plugin")]
+public class PluginCollection : ICollectionFixture<PluginFixture> {
+}
