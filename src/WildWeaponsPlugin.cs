@@ -51,6 +51,11 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
   /// on the same methods.
   /// </summary>
   private readonly Harmony _harmony = new(ModGUID);
+  /// <summary>
+  /// Holds the config file watcher for the plugin's lifetime. A watcher that nothing references
+  /// can be garbage collected, and then it raises no more events.
+  /// </summary>
+  private FileSystemWatcher? _watcher;
   
   /// <summary>
   /// CurrentVersion and MinimumRequiredVersion are both ModVersion, so any bump of ModVersion also
@@ -1839,6 +1844,7 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
   private void SetupWatcher() {
     // Watches the BepInEx config folder, filtered to this plugin's file name.
     FileSystemWatcher watcher = new(Paths.ConfigPath, ConfigFileName);
+    _watcher = watcher;
     watcher.Changed += ReadConfigValues;
     watcher.Created += ReadConfigValues;
     // Renamed is hooked because some editors save by writing a temporary file and renaming it over

@@ -31,6 +31,9 @@ public class ConfigTests {
     Assert.Equal(("WildWeapons", "2.9.91", "2.9.91"), (sync.DisplayName, sync.CurrentVersion, sync.MinimumRequiredVersion));
     Assert.True(sync.IsLocked);
     Assert.Equal(1, sync.Entries.Count(entry => entry.SynchronizedConfig));
+    // The game collects garbage while it runs; the watcher has to outlive that.
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
 
     File.WriteAllText(_fixture.ConfigFilePath, "[1 - General]\nLock Configuration = Off\n");
     WaitFor(() => WildWeaponsPlugin.Toggle.Off.Equals(_fixture.LockEntry.BoxedValue));
