@@ -78,11 +78,15 @@ namespace BepInEx.Configuration {
     public string ConfigFilePath { get; }
 
     /// <summary>
-    /// A value already in the file wins over defaultValue. The file is saved with the new entry.
+    /// A value already in the file wins over defaultValue, unless it does not convert to T. The file
+    /// is saved with the new entry.
     /// </summary>
     public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription configDescription) {
       ConfigEntry<T> entry = new(section, key, defaultValue, configDescription);
-      if (ReadValues().TryGetValue((section, key), out string? text)) entry.BoxedValue = Parse(text, typeof(T));
+      try {
+        if (ReadValues().TryGetValue((section, key), out string? text)) entry.BoxedValue = Parse(text, typeof(T));
+      } catch (Exception e) when (e is ArgumentException or FormatException or OverflowException) {
+      }
       _entries.Add(entry);
       Save();
       return entry;
