@@ -116,55 +116,55 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     // renaming it breaks each recipe that lists it. Crafting pairs a station with its minimum
     // level, and no trader is assigned. This Bronze 10, BjornHide 5, Ruby 5 recipe repeats for the
     // sword, axe, lance, atgeir and scythe of the Royal set.
-    ItemManager.Item RGlov = new("wildweapons", "RoyalGloves_CAH", "assets") {
+    ItemManager.Item RoyalGloves = new("wildweapons", "RoyalGloves_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Bronze", 10}, {"BjornHide", 5}, {"Ruby", 5} },
       RequiredUpgradeItems = { {"BjornHide", 1}, {"Ruby", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    RGlov.Name.English("Royal Gauntlets");
-    RGlov.Description.English("Battle gloves once used by a royal guard of a long dead kingdom.");
+    RoyalGloves.Name.English("Royal Gauntlets");
+    RoyalGloves.Description.English("Battle gloves once used by a royal guard of a long dead kingdom.");
 
     // Consumes a finished RoyalGloves_CAH, so Royal Gauntlets must be crafted first. The gauntlet
     // line runs RoyalGloves_CAH, then CrystalClaws_CAH, then SuccubineSlicers_CAH.
-    ItemManager.Item ClawGlov = new("wildweapons", "CrystalClaws_CAH", "assets") {
+    ItemManager.Item CrystalClaws = new("wildweapons", "CrystalClaws_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Crystal", 20}, {"Bronze", 15}, {"FreezeGland", 5}, {"RoyalGloves_CAH", 1} },
       RequiredUpgradeItems = { {"Crystal", 5}, {"FreezeGland", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    ClawGlov.Name.English("Crystal Crushers");
-    ClawGlov.Description.English("Pummel and pierce your foes with these jutting shards of crystal!");
+    CrystalClaws.Name.English("Crystal Crushers");
+    CrystalClaws.Description.English("Pummel and pierce your foes with these jutting shards of crystal!");
 
     // Third step of the gauntlet line, requiring CrystalClaws_CAH by its prefab name.
-    ItemManager.Item GauntNanami = new("wildweapons", "SuccubineSlicers_CAH", "assets") {
+    ItemManager.Item SuccubineSlicers = new("wildweapons", "SuccubineSlicers_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.BlackForge, 1} },
       RequiredItems = { {"YagluthDrop", 2}, {"BlackCore", 2}, {"BlackMetal", 15}, {"CrystalClaws_CAH", 1} },
       RequiredUpgradeItems = { {"BlackMetal", 5}, {"Eitr", 2} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    GauntNanami.Name.English("Succubine Slicers");
-    GauntNanami.Description.English("Deadly wristblades imbued with the soul of a demon...");
+    SuccubineSlicers.Name.English("Succubine Slicers");
+    SuccubineSlicers.Description.English("Deadly wristblades imbued with the soul of a demon...");
 
     // Variable, prefab and display name all differ here; only Sunstrikers_CAH is used by recipes.
-    ItemManager.Item Gauntlets = new("wildweapons", "Sunstrikers_CAH", "assets") {
+    ItemManager.Item Sunstrikers = new("wildweapons", "Sunstrikers_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.BlackForge, 1}},
       RequiredItems = { {"FlametalNew", 10}, {"Obsidian", 10}, {"MoltenCore", 2}, {"Mandible", 2} },
       RequiredUpgradeItems = { {"Mandible", 1}, {"Obsidian", 5} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Gauntlets.Name.English("Sunstrike Gauntlets");
-    Gauntlets.Description.English("Let each of your blows deliver the might and explosive power of a dying sun!");
+    Sunstrikers.Name.English("Sunstrike Gauntlets");
+    Sunstrikers.Description.English("Let each of your blows deliver the might and explosive power of a dying sun!");
 
     // The base recipe needs only BloodiedKnife_CE, which has no crafting entry and comes only from
     // the drop table below. Upgrades use the three-number form: item, amount, and the quality
     // level the cost applies to. Reaching level 2 takes 1 TrophyTheElder, 10 Iron and 5
     // TrophyDraugr, and each level up to 6 has its own set of three items.
-    ItemManager.Item Bloodletter = new("wildweapons", "ShadowStalker_CAH", "assets") {
+    ItemManager.Item ShadowStalker = new("wildweapons", "ShadowStalker_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"BloodiedKnife_CE", 1} },
       RequiredUpgradeItems = { {"TrophyTheElder", 1, 2}, {"Iron", 10, 2}, {"TrophyDraugr", 5, 2}, 
@@ -174,9 +174,9 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    // Players see "Reaper". The prefab stays ShadowStalker_CAH and the variable stays Bloodletter.
-    Bloodletter.Name.English("Reaper");
-    Bloodletter.Description.English("Hate, hate, I hate them all, I hate them all so much...");
+    // Players see "Reaper"; the prefab is ShadowStalker_CAH.
+    ShadowStalker.Name.English("Reaper");
+    ShadowStalker.Description.English("Hate, hate, I hate them all, I hate them all so much...");
 
     ItemManager.Item RoyalSword = new("wildweapons", "RoyalSword_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
@@ -189,15 +189,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     RoyalSword.Description.English("A sword once used by a royal guard of a long dead kingdom.");
 
     // Costs 20 Bronze, where the one-handed Royal items use 10.
-    ItemManager.Item RoyalSworDos = new("wildweapons", "RoyalGreatsword_CAH", "assets") {
+    ItemManager.Item RoyalGreatsword = new("wildweapons", "RoyalGreatsword_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Bronze", 20}, {"BjornHide", 5}, {"Ruby", 5} },
       RequiredUpgradeItems = { {"Ruby", 1}, {"BjornHide", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    RoyalSworDos.Name.English("Royal Greatsword");
-    RoyalSworDos.Description.English("A greatsword once used by a royal guard of a long dead kingdom.");
+    RoyalGreatsword.Name.English("Royal Greatsword");
+    RoyalGreatsword.Description.English("A greatsword once used by a royal guard of a long dead kingdom.");
 
     // Arumeria later consumes Repressor_CAH.
     ItemManager.Item Repressor = new("wildweapons", "Repressor_CAH", "assets") {
@@ -212,15 +212,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
 
     // The prefab is TwistedEdge_CAH, shown as "Witchbrand". Agareth requires it by that prefab
     // name.
-    ItemManager.Item ReforgedBrand = new("wildweapons", "TwistedEdge_CAH", "assets") {
+    ItemManager.Item TwistedEdge = new("wildweapons", "TwistedEdge_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1}},
       RequiredItems = { {"Iron", 20}, {"TrophyKvastur", 1}, {"Bloodbag", 10} },
       RequiredUpgradeItems = { {"Iron", 5}, {"Bloodbag", 2} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    ReforgedBrand.Name.English("Witchbrand");
-    ReforgedBrand.Description.English("A twisted and bloodied iron blade, to rend apart your foes.");
+    TwistedEdge.Name.English("Witchbrand");
+    TwistedEdge.Description.English("A twisted and bloodied iron blade, to rend apart your foes.");
 
     // Needs one MoonCrystal_CE, a boss drop defined under Materials. Soulrend consumes the
     // finished Soulthief.
@@ -267,15 +267,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     MountainCleaver.Description.English("A massive heavy blade capable of tearing even mountains asunder.");
 
     // Rupture consumes this together with Zehtfreid.
-    ItemManager.Item Aehm = new("wildweapons", "AehmandVehm_CAH", "assets") {
+    ItemManager.Item AehmandVehm = new("wildweapons", "AehmandVehm_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"JuteRed", 5}, {"BlackMetal", 10}, {"Obsidian", 10}, { "TrophyCultist", 1 } },
       RequiredUpgradeItems = { {"JuteRed", 2}, {"Obsidian", 5} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Aehm.Name.English("Aehm and Vehm");
-    Aehm.Description.English("In life, they were sisters, now their souls have been corrupted and put into a set of demonic twinblades.");
+    AehmandVehm.Name.English("Aehm and Vehm");
+    AehmandVehm.Description.English("In life, they were sisters, now their souls have been corrupted and put into a set of demonic twinblades.");
 
     // Same base recipe as Vilgreed; only the upgrade costs differ.
     ItemManager.Item Zehtfreid = new("wildweapons", "Zehtfreid_CAH", "assets") {
@@ -299,15 +299,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Kingblade.Name.English("Kingblade");
     Kingblade.Description.English("A blade fit for a king, is crafted with the head of one...");
 
-    ItemManager.Item Boneblade = new("wildweapons", "BoneReaver_CAH", "assets") {
+    ItemManager.Item BoneReaver = new("wildweapons", "BoneReaver_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.BlackForge, 1} },
       RequiredItems = { {"TrophySeekerBrute", 1}, {"BoneFragments", 50}, {"Carapace", 10}, {"Bloodbag", 25} },
       RequiredUpgradeItems = { {"BoneFragments", 10}, {"Bloodbag", 10} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Boneblade.Name.English("Bonereaver");
-    Boneblade.Description.English("An incredibly violent blade made to rip apart foes. Something about violating a geneva convention, whatever that is.");
+    BoneReaver.Name.English("Bonereaver");
+    BoneReaver.Description.English("An incredibly violent blade made to rip apart foes. Something about violating a geneva convention, whatever that is.");
 
     // Consumes Heatscar_CAH, the Forge blade defined further down. Infernus is in turn consumed by
     // Conflagration and Condemnation.
@@ -359,17 +359,17 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Arondight.Name.English("Arondight");
     Arondight.Description.English("A legendary sword, reborn and stronger than ever.");
 
-    // The prefab is StarGleam_CAH and the variable DSB, shown as "Stargleam". The 10 StarSteel_CE
-    // equal one ArtisanTable craft.
-    ItemManager.Item DSB = new("wildweapons", "StarGleam_CAH", "assets") {
+    // The prefab StarGleam_CAH is shown as "Stargleam". The 10 StarSteel_CE equal one ArtisanTable
+    // craft.
+    ItemManager.Item StarGleam = new("wildweapons", "StarGleam_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.BlackForge, 1} },
       RequiredItems = { {"SwordNiedhogg", 1}, {"StarSteel_CE", 10}, {"Thunderstone", 10} },
       RequiredUpgradeItems = { {"StarCrystal_CE", 1}, {"Thunderstone", 2} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    DSB.Name.English("Stargleam");
-    DSB.Description.English("A sparkling long blade made in an effort to mimic the very stars.");
+    StarGleam.Name.English("Stargleam");
+    StarGleam.Description.English("A sparkling long blade made in an effort to mimic the very stars.");
 
     // Consumes a finished Kingblade_CAH.
     ItemManager.Item Esterra = new("wildweapons", "Esterra_CAH", "assets") {
@@ -708,15 +708,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Agnarr.Description.English("The absolute destroyer, to crush, to grind, to destroy, is to enjoy, grind them down " +
                                "until all is dust.");
 
-    ItemManager.Item RoyalAx = new("wildweapons", "RoyalAxe_CAH", "assets") {
+    ItemManager.Item RoyalAxe = new("wildweapons", "RoyalAxe_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Bronze", 10}, {"BjornHide", 5}, {"Ruby", 5} },
       RequiredUpgradeItems = { {"BjornHide", 1}, {"Ruby", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    RoyalAx.Name.English("Royal Greataxe");
-    RoyalAx.Description.English("An axe once used by a royal guard of a long dead kingdom.");
+    RoyalAxe.Name.English("Royal Greataxe");
+    RoyalAxe.Description.English("An axe once used by a royal guard of a long dead kingdom.");
 
     // Corruptum consumes Galice_CAH.
     ItemManager.Item Galice = new("wildweapons", "Galice_CAH", "assets") {
@@ -771,16 +771,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Corruptum.Name.English("Corruptum");
     Corruptum.Description.English("A cursed axe that eats away at the minds and bodies of foes, granting vigor to its wielder.");
 
-    // The prefab is Vilgreed_CAH; the variable is Evile.
-    ItemManager.Item Evile = new("wildweapons", "Vilgreed_CAH", "assets") {
+    ItemManager.Item Vilgreed = new("wildweapons", "Vilgreed_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"JuteRed", 10}, {"BlackMetal", 15}, {"Obsidian", 15}, { "TrophyCultist", 1 } },
       RequiredUpgradeItems = { {"JuteRed", 3}, {"BlackMetal", 2} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Evile.Name.English("Vilgreed");
-    Evile.Description.English("Once a living being, now comsumed by his own greed and violence...");
+    Vilgreed.Name.English("Vilgreed");
+    Vilgreed.Description.English("Once a living being, now comsumed by his own greed and violence...");
 
     // Crafted at the MageTable, not a forge. Arken consumes Fuegon_CAH.
     ItemManager.Item Fuegon = new("wildweapons", "Fuegon_CAH", "assets") {
@@ -970,18 +969,18 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     RoyalScythe.Name.English("Royal Scythe");
     RoyalScythe.Description.English("A scythe once used by a royal guard of a long dead kingdom.");
 
-    ItemManager.Item Ephem = new("wildweapons", "Ephemerance_CAH", "assets") {
+    ItemManager.Item Ephemerance = new("wildweapons", "Ephemerance_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"TrophyGhost", 1}, {"Iron", 20}, {"Ectoplasm", 5} },
       RequiredUpgradeItems = { {"Iron", 3}, {"Ectoplasm", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Ephem.Name.English("Ephemerance");
-    Ephem.Description.English("A ghostly glaive that has the ability to make one intangible for a short period of time.");
+    Ephemerance.Name.English("Ephemerance");
+    Ephemerance.Description.English("A ghostly glaive that has the ability to make one intangible for a short period of time.");
 
-    // The prefab is SaurusScythe_CAH and the variable SaurusGnasher, shown as "Gnasher". Infernal
-    // Reach requires it by the prefab name.
+    // The prefab SaurusScythe_CAH is shown as "Gnasher". Infernal Reach requires it by the prefab
+    // name.
     ItemManager.Item SaurusGnasher = new("wildweapons", "SaurusScythe_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"TrophyGhost", 1}, {"TrophyDraugr", 1}, {"BoneFragments", 25} },
@@ -1090,25 +1089,25 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Soulshear.Name.English("Soulshear");
     Soulshear.Description.English("A sinister sickle made from cheap metal and some spiritual materials.");
 
-    ItemManager.Item Allium = new("wildweapons", "SunnyDagger_CAH", "assets") {
+    ItemManager.Item SunnyDagger = new("wildweapons", "SunnyDagger_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Dandelion", 10}, {"Tin", 5}, {"SurtlingCore", 1} },
       RequiredUpgradeItems = { {"Tin", 1}, {"Dandelion", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Allium.Name.English("Sunny Stabber");
-    Allium.Description.English("A dagger with sun adornments, very effective at stabbing.");
+    SunnyDagger.Name.English("Sunny Stabber");
+    SunnyDagger.Description.English("A dagger with sun adornments, very effective at stabbing.");
 
-    ItemManager.Item TheGospel = new("wildweapons", "GospelSong_CAH", "assets") {
+    ItemManager.Item GospelSong = new("wildweapons", "GospelSong_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Iron", 10}, {"Root", 2}, {"SoulShear_CAH", 1} },
       RequiredUpgradeItems = { {"Iron", 1}, {"Root", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    TheGospel.Name.English("Gospelsong");
-    TheGospel.Description.English("An ornate gothic dagger forged of iron.");
+    GospelSong.Name.English("Gospelsong");
+    GospelSong.Description.English("An ornate gothic dagger forged of iron.");
 
     // Infernus consumes this, making it the start of the fire blade line Heatscar, Infernus,
     // Conflagration.
@@ -1132,27 +1131,27 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     SeaSong.Name.English("Sea Song");
     SeaSong.Description.English("A jagged dagger forged from various ocean materials, you can almost hear the waves...");
 
-    // The prefab is Suppressor_CAH and the variable Squiz. Auretia consumes it.
-    ItemManager.Item Squiz = new("wildweapons", "Suppressor_CAH", "assets") {
+    // Auretia consumes Suppressor_CAH.
+    ItemManager.Item Suppressor = new("wildweapons", "Suppressor_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Iron", 10}, {"Guck", 10}, {"TrophyDraugrElite", 1 } },
       RequiredUpgradeItems = { {"Iron", 3}, {"Guck", 3} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Squiz.Name.English("Suppressor");
-    Squiz.Description.English("A dagger designed for defense rather than offense.");
+    Suppressor.Name.English("Suppressor");
+    Suppressor.Description.English("A dagger designed for defense rather than offense.");
 
     // The prefab is Fanatica_CAH. Devil's Thorn consumes it.
-    ItemManager.Item Fanny = new("wildweapons", "Fanatica_CAH", "assets") {
+    ItemManager.Item Fanatica = new("wildweapons", "Fanatica_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"KnifeSilver", 1}, {"TrophyUlv", 2}, {"Ectoplasm", 5} },
       RequiredUpgradeItems = { {"Silver", 3}, {"Ectoplasm", 1} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Fanny.Name.English("Fanatica");
-    Fanny.Description.English("An ornate dagger used in cultist rituals, extended use may drive the wearer mad...");
+    Fanatica.Name.English("Fanatica");
+    Fanatica.Description.English("An ornate dagger used in cultist rituals, extended use may drive the wearer mad...");
 
     ItemManager.Item Angelcutter = new("wildweapons", "Angelcutter_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
@@ -1175,15 +1174,15 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     Nilvein.Description.English("A demonic set of daggers that was once originally a single blade, but shattered into two.");
 
     // The prefab is Tinkerblade_CAH.
-    ItemManager.Item Knackattack = new("wildweapons", "Tinkerblade_CAH", "assets") {
+    ItemManager.Item Tinkerblade = new("wildweapons", "Tinkerblade_CAH", "assets") {
       Crafting = { {ItemManager.CraftingTable.Forge, 1} },
       RequiredItems = { {"Copper", 15}, {"SharpeningStone", 1}, {"BlackMetalScrap", 10}, {"TrophyGoblin", 3 } },
       RequiredUpgradeItems = { {"Copper", 5}, {"BlackMetalScrap", 5} },
       CraftAmount = 1,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    Knackattack.Name.English("Tinkerblade");
-    Knackattack.Description.English("A marvel of engineering and goblintech, use it well.");
+    Tinkerblade.Name.English("Tinkerblade");
+    Tinkerblade.Description.English("A marvel of engineering and goblintech, use it well.");
 
     // Consumes a finished Fanatica.
     ItemManager.Item DevilThorn = new("wildweapons", "DevilThorn_CAH", "assets") {
@@ -1573,24 +1572,24 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     // One ArtisanTable craft turns 5 StarCrystal_CE, 5 Silver and 1 GemstoneBlue into 10 Star
     // Silver. A recipe asking for 10 StarSteel_CE therefore costs exactly one craft, and 20 costs
     // two.
-    ItemManager.Item SS = new("wildweapons", "StarSteel_CE", "assets") {
+    ItemManager.Item StarSteel = new("wildweapons", "StarSteel_CE", "assets") {
       Crafting = { {ItemManager.CraftingTable.ArtisanTable, 1} },
       RequiredItems = { {"StarCrystal_CE", 5}, {"Silver", 5}, {"GemstoneBlue", 1} },
       CraftAmount = 10,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    SS.Name.English("Star Silver");
-    SS.Description.English("Incredibly dense steel forged from the essence of the stars.");
+    StarSteel.Name.English("Star Silver");
+    StarSteel.Description.English("Incredibly dense steel forged from the essence of the stars.");
 
     // Same ratio as Star Silver: 5 MoonCrystal_CE, 5 Iron and 1 GemstoneGreen make 10 Moon Iron.
-    ItemManager.Item MS = new("wildweapons", "MoonSteel_CE", "assets") {
+    ItemManager.Item MoonSteel = new("wildweapons", "MoonSteel_CE", "assets") {
       Crafting = { {ItemManager.CraftingTable.ArtisanTable, 1} },
       RequiredItems = { {"MoonCrystal_CE", 5}, {"Iron", 5}, {"GemstoneGreen", 1} },
       CraftAmount = 10,
       Trade = {Price = 0, Stack = 0, RequiredGlobalKey = "defeated_bonemass", Trader = ItemManager.Trader.None}
     };
-    MS.Name.English("Moon Iron");
-    MS.Description.English("Incredibly dense iron forged with lunar fragments.");
+    MoonSteel.Name.English("Moon Iron");
+    MoonSteel.Description.English("Incredibly dense iron forged with lunar fragments.");
 
     // The chance climbs from 0.15 at Eikthyr to 0.5 at Fader, with 1 to 3 per drop, while
     // Charred_Melee_Dyrnwyn always drops 5 to 10. Each Hildir creature is listed twice, with and
