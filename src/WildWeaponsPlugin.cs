@@ -32,7 +32,7 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
   /// the ConfigSync id and the base of the config file name, so changing either part changes all
   /// four at once and leaves an existing .cfg file behind.
   /// </summary>
-  private const string ModGUID = "drarono" + "." + ModName;
+  private const string ModGUID = Author + "." + ModName;
   /// <summary>
   /// Resolves to the GUID plus ".cfg" in the BepInEx config folder, which is the file BepInEx
   /// writes for this plugin. The watcher filter and the existence check in ReadConfigValues both
@@ -1822,8 +1822,7 @@ public class WildWeaponsPlugin : BaseUnityPlugin {
     
     // The executing assembly is this plugin's dll, so every Harmony patch class in it is applied.
     // This runs after all items and prefabs are registered.
-    Assembly assembly = Assembly.GetExecutingAssembly();
-    _harmony.PatchAll(assembly);
+    _harmony.PatchAll(Assembly.GetExecutingAssembly());
     
     SetupWatcher();
   }
